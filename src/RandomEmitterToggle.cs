@@ -3,6 +3,11 @@ using System;
 [Serializable]
 public partial class RandomEmitterToggle : UnityEngine.MonoBehaviour
 {
+	public float startTimeMin, startTimeMax, stopTimeMin, stopTimeMax;
+	public UnityEngine.Material firstMaterial, secondMaterial;
+	public bool isReallyOn;
+	public float spawnTime, startTime, stopTime;
+	
 	public RandomEmitterToggle()
 	{
 		stopTimeMin = 10;

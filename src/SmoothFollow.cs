@@ -3,6 +3,10 @@ using System;
 [Serializable]
 public partial class SmoothFollow : UnityEngine.MonoBehaviour
 {
+	public UnityEngine.Transform target, targetCube;
+	public float distance, height, slideHeight, heightDamping, rotationDamping;
+	public int playSlideCamera;
+	
 	public SmoothFollow()
 	{
 		distance = 10f;
